@@ -17,7 +17,7 @@ namespace com.norriria.escapeInject
                     m_Instance.OnSingletonInit();
                 }
 
-                return TSingleton<T>.m_Instance;
+                return m_Instance;
             }
         }
 
