@@ -27,7 +27,7 @@ namespace com.norriria.escapeInject
 				return explain[text];
 			}
 			// An untranslated string is logged as-is and then returned unchanged.
-			UnityEngine.Debug.LogWarning(string.Concat(text));
+			UnityEngine.Debug.LogWarning(text);
 			return text;
 		}
 		private static bool CheckAscii(string text)
