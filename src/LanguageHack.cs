@@ -36,15 +36,15 @@ namespace com.norriria.escapeInject
 			{
 				return true;
 			}
-			bool isTag = true;
+			bool isAscii = true;
 			// The character class spans a single range from 、 through 龻, so one such character
 			// anywhere makes the match succeed.
 			var re = new System.Text.RegularExpressions.Regex(@"[、-龻]+");//判读是否为中文
 			if(re.IsMatch(text))
             {
-				isTag = false;
+				isAscii = false;
             }
-			return isTag;
+			return isAscii;
 		}
 	}
 
