@@ -11,7 +11,7 @@ namespace com.norriria.escapeInject
 			{
 				return null;
 			}
-			Dictionary<string, string> explain = TSingleton<LanguageTable>.Instance.userDictionary;
+			Dictionary<string, string> dictionary = TSingleton<LanguageTable>.Instance.userDictionary;
 			if (text != "" && CheckAscii(text))
 			{
 				return text;
@@ -22,9 +22,9 @@ namespace com.norriria.escapeInject
 			}
 			// Empty text returns before the lookup, so the dictionary is never queried with an
 			// empty key.
-			if (explain.ContainsKey(text))
+			if (dictionary.ContainsKey(text))
 			{
-				return explain[text];
+				return dictionary[text];
 			}
 			// An untranslated string is logged as-is and then returned unchanged.
 			UnityEngine.Debug.LogWarning(text);
